@@ -1,0 +1,7 @@
+using FC.Data;
+using UnityEngine;
+
+public class ActivityBattleData : BattleData {
+    public ActivityBattleData() {
+    }
+}
