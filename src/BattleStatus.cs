@@ -1,0 +1,4 @@
+namespace FC {
+    public enum BattleStatus {
+    }
+}

@@ -1,0 +1,4 @@
+namespace FC.Element {
+    public class BulletElement {
+    }
+}

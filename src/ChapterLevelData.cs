@@ -1,0 +1,4 @@
+namespace FC.Data {
+    public class ChapterLevelData {
+    }
+}

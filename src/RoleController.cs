@@ -1,0 +1,4 @@
+namespace FC.Player {
+    public class RoleController {
+    }
+}
